@@ -21,10 +21,10 @@ public class Dice : MonoBehaviour {
 	}
 
 	// Rolls a die with the given amount of sides and returns true when the
-	// rolled value, as a fraction of the sides (0..1), is at or below percentage
+	// rolled value, as a fraction of the sides (0..1), is at or above percentage
 	public static bool RollHigher(int sides, float percentage) {
 		int dice = Random.Range(1, sides + 1);
 		float res = (float) dice / (float) sides;
-		return res <= percentage;
+		return res >= percentage;
 	}
 }

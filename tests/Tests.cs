@@ -11,10 +11,12 @@ public class DiceTests {
 	}
 
 	[Fact]
-	public void RollLowerPassesAtOrBelow() {
+	public void RollLowerPassesAtOrBelowAndRollHigherAtOrAbove() {
 		for (int i = 0; i < 100; i++) {
 			Assert.True(Dice.RollLower(6, 1f));
 			Assert.False(Dice.RollLower(6, 0.1f));
+			Assert.True(Dice.RollHigher(6, 0.1f));
+			Assert.False(Dice.RollHigher(6, 1.1f));
 		}
 	}
 }
