@@ -16,7 +16,7 @@ public class Dice : MonoBehaviour {
 	public static bool RollLower(int sides, float percentage) {
 		int dice = Random.Range(1, sides + 1);
 		// With 6 sides and percentage 0.5, rolls 1 to 3 give at most 0.5 and pass.
-		float res = (float) dice / (float) sides;
+		float res = (float) dice / sides;
 		return res <= percentage;
 	}
 
@@ -24,7 +24,7 @@ public class Dice : MonoBehaviour {
 	// rolled value, as a fraction of the sides (0..1), is at or above percentage
 	public static bool RollHigher(int sides, float percentage) {
 		int dice = Random.Range(1, sides + 1);
-		float res = (float) dice / (float) sides;
+		float res = (float) dice / sides;
 		return res >= percentage;
 	}
 }
