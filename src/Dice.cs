@@ -1,9 +1,6 @@
 using UnityEngine;
 
 public class Dice : MonoBehaviour {
-	public Dice() {
-	}
-
 	// Roll dices, by passing the amount of sides to the method
 	public static int Roll(int sides) {
 		// Unity's integer Random.Range excludes its maximum, so sides + 1 yields results from 1 to
